@@ -1,0 +1,28 @@
+using Mirror;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Up arrow button; sends direction 1 to the vertical slider.
+/// </summary>
+public class Up : MonoBehaviour 
+{
+	Soldier_Slider Slider;
+	public GameObject choice;
+	// Start is called before the first frame update
+	void Start()
+	{
+		 Slider = GameObject.Find("UpdownSlider").GetComponent<Soldier_Slider>();
+	}
+
+	// Update is called once per frame
+	void Update()
+	{
+		
+	}
+	public void button()
+	{
+		// Slider is found in Start, so this only works after Start has run.
+		Slider.March(choice, 1);
+	}
+}

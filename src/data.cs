@@ -1,0 +1,11 @@
+using UnityEngine;
+/// <summary>
+/// Start and Update are empty, so this component has no effect.
+/// </summary>
+public class data : MonoBehaviour {
+    void Start() {
+
+    }
+    void Update() {
+    }
+}
