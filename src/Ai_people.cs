@@ -44,34 +44,34 @@ public class Ai_people : MonoBehaviour
             {
                 if (Player_board1.Operation_player != true)
                 {
-                    Player_board1.NetworkOperation_player = true;
+                    Player_board1.Operation_player = true;
                     Player_board1.Ai = true;
                     GameObject.Find("Player board1").transform.Find("Text1").GetComponent<Text>().text = "AIプレイヤー";
-                    Enter_the_room.Networkplayername1 = "AIプレイヤー";
+                    Enter_the_room.playername1 = "AIプレイヤー";
                     Debug.Log("一番が追加された");
                 }
                 else if (Player_board2.Operation_player != true)
                 {
-                    Player_board2.NetworkOperation_player = true;
+                    Player_board2.Operation_player = true;
                     Player_board2.Ai = true;
                     GameObject.Find("Player board2").transform.Find("Text2").GetComponent<Text>().text = "AIプレイヤー";
-                    Enter_the_room.Networkplayername2 = "AIプレイヤー";
+                    Enter_the_room.playername2 = "AIプレイヤー";
                     Debug.Log("二番が追加された");
                 }
                 else if (Player_board3.Operation_player != true)
                 {
-                    Player_board3.NetworkOperation_player = true;
+                    Player_board3.Operation_player = true;
                     Player_board3.Ai = true;
                     GameObject.Find("Player board3").transform.Find("Text3").GetComponent<Text>().text = "AIプレイヤー";
-                    Enter_the_room.Networkplayername3 = "AIプレイヤー";
+                    Enter_the_room.playername3 = "AIプレイヤー";
                     Debug.Log("三番が追加された");
                 }
                 else if (Player_board4.Operation_player != true)
                 {
-                    Player_board4.NetworkOperation_player = true;
+                    Player_board4.Operation_player = true;
                     Player_board4.Ai = true;
                     GameObject.Find("Player board4").transform.Find("Text4").GetComponent<Text>().text = "AIプレイヤー";
-                    Enter_the_room.Networkplayername4 = "AIプレイヤー";
+                    Enter_the_room.playername4 = "AIプレイヤー";
                     Debug.Log("四番が追加された");
                 }
                 else
@@ -85,34 +85,34 @@ public class Ai_people : MonoBehaviour
             {
                 if (Player_board4.Ai == true)
                 {
-                    Player_board4.NetworkOperation_player = false;
+                    Player_board4.Operation_player = false;
                     Player_board4.Ai = false;
                     GameObject.Find("Player board4").transform.Find("Text4").GetComponent<Text>().text = "プレイヤー無し";
-                    Enter_the_room.Networkplayername4 = "プレイヤー無し";
+                    Enter_the_room.playername4 = "プレイヤー無し";
                     Debug.Log("四番が削除された");
                 }
                 else if (Player_board3.Ai == true)
                 {
-                    Player_board3.NetworkOperation_player = false;
+                    Player_board3.Operation_player = false;
                     Player_board3.Ai = false;
                     GameObject.Find("Player board3").transform.Find("Text3").GetComponent<Text>().text = "プレイヤー無し";
-                    Enter_the_room.Networkplayername3 = "プレイヤー無し";
+                    Enter_the_room.playername3 = "プレイヤー無し";
                     Debug.Log("三番が削除された");
                 }
                 else if (Player_board2.Ai == true)
                 {
-                    Player_board2.NetworkOperation_player = false;
+                    Player_board2.Operation_player = false;
                     Player_board2.Ai = false;
                     GameObject.Find("Player board2").transform.Find("Text2").GetComponent<Text>().text = "プレイヤー無し";
-                    Enter_the_room.Networkplayername2 = "プレイヤー無し";
+                    Enter_the_room.playername2 = "プレイヤー無し";
                     Debug.Log("二番が削除された");
                 }
                 else if (Player_board1.Ai == true)
                 {
-                    Player_board1.NetworkOperation_player = false;
+                    Player_board1.Operation_player = false;
                     Player_board1.Ai = false;
                     GameObject.Find("Player board1").transform.Find("Text1").GetComponent<Text>().text = "プレイヤー無し";
-                    Enter_the_room.Networkplayername1 = "プレイヤー無し";
+                    Enter_the_room.playername1 = "プレイヤー無し";
                     Debug.Log("一番が削除された");
                 }
                 else

@@ -23,7 +23,7 @@ public class Enter_the_room : NetworkBehaviour
         Text4 = GameObject.Find("Text4").GetComponent<Text>();
         if (isServer)
         {
-            Networktrial = GameObject.Find("Mirror").GetComponent<NetworkManager2>().trial;
+            trial = GameObject.Find("Mirror").GetComponent<NetworkManager2>().trial;
         }
     }
 

@@ -184,7 +184,7 @@ public class Free_map1 : Spot_blueprint
 
         // The generation flag is set before AI selection, because selection runs on the finished
         // map.
-        this.map_server.NetworkMap_generation = true;
+        this.map_server.Map_generation = true;
         // Runs only after every spot and link above exists. Calling it earlier would leave the AI
         // choosing among a partial map.
         this.map_server.Territory_selection_ai();

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using UnityEngine.UI;
-using MapSetting;
 using Mirror;
 /// <summary>
 /// Builds the first fixed map: 46 spots on a 100-unit grid, roads between neighbours, then the map
@@ -185,7 +184,7 @@ public class Free_map2 : Spot_blueprint
 
         // The flag is set before the selection call, so the computer players pick only after the
         // map is marked generated.
-        map_server.NetworkMap_generation = true;
+        map_server.Map_generation = true;
         // Runs only after every spot and road above exists.
         map_server.Territory_selection_ai();
     }

@@ -1,7 +1,6 @@
 using UnityEngine;
 
 using UnityEngine.UI;
-using MapSetting;
 using Mirror;
 /// <summary>
 /// Builds the second fixed map; spot numbers skip some values, and only the spots created below
@@ -174,7 +173,7 @@ public class Free_map3 : Spot_blueprint
         show.Territory_connection(2, "Free_map3_spot37", "Free_map3_spot42", 1);
         show.Territory_connection(2, "Free_map3_spot38", "Free_map3_spot43", 1);
         // Marked generated only after all roads exist, then the computer players choose.
-        map_server.NetworkMap_generation = true;
+        map_server.Map_generation = true;
         map_server.Territory_selection_ai();
     }
 

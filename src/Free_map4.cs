@@ -1,7 +1,6 @@
 using UnityEngine;
 using Mirror;
 using UnityEngine.UI;
-using Random1;
 
 /// <summary>
 /// Map4 blueprint: it creates the spots, links them by roads, then hands the map to the server side
@@ -204,7 +203,7 @@ public class Free_map4 : Spot_blueprint
 
         // Set only after every spot and road is in place, so the territory selection that follows
         // runs on the complete map.
-        this.map_server.NetworkMap_generation = true;
+        this.map_server.Map_generation = true;
         this.map_server.Territory_selection_ai();
 
 

@@ -153,7 +153,7 @@ public class Free_map5 : Spot_blueprint
     show.Territory_connection(2, "Free_map5_spot19c", "Free_map5_spot1c", 1);
     // The flag is raised only after every spot and arrow exists; anything waiting on it may assume
     // the map is complete.
-    map_server.NetworkMap_generation = true; // マップ生成を完了したことを知らせる
+    map_server.Map_generation = true; // マップ生成を完了したことを知らせる
     // This runs after the flag is set, so the territory selection sees the finished map.
     map_server.Territory_selection_ai(); // 敵領土の読み込み
   }
@@ -206,7 +206,7 @@ public class Free_map5 : Spot_blueprint
       }
     }
     // The counter is reset only after all start territories are written.
-    map_server.NetworkPower_soldier = 0;
+    map_server.Power_soldier = 0;
     // Clearing this flag last ends the initial setup phase once placement is done.
     map_server.Initial_setting_stop = false;
   }

@@ -1,4 +1,3 @@
-using dataStore;
 using UnityEngine;
 using Mirror;
 public class Free_map5_spot15c : spot

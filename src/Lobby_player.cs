@@ -39,15 +39,15 @@ public class Lobby_player : NetworkBehaviour
                 if(GameObject.Find("Player board1").GetComponent<Player_board>().Operation_player == false)
                 {
                  
-                    NetworkplayerID = 1;
+                    playerID = 1;
                     NetworkManager.ID = 1;
                     if (PlayerPrefs.HasKey("playername"))
                     {
-                        Networkname1 = PlayerPrefs.GetString("playername");
+                        name1 = PlayerPrefs.GetString("playername");
                     }
                     else
                     {
-                        Networkname1 = "プレイヤー";
+                        name1 = "プレイヤー";
                     }
                     Waypoint1(1, name1);
 
@@ -58,15 +58,15 @@ public class Lobby_player : NetworkBehaviour
                     if(GameObject.Find("Player board2").GetComponent<Player_board>().Operation_player == false)
                     {
                         
-                        NetworkplayerID = 2;
+                        playerID = 2;
                         NetworkManager.ID = 2;
                         if (PlayerPrefs.HasKey("playername"))
                         {
-                            Networkname1 = PlayerPrefs.GetString("playername");
+                            name1 = PlayerPrefs.GetString("playername");
                         }
                         else
                         {
-                            Networkname1 = "プレイヤー";
+                            name1 = "プレイヤー";
                         }
                         Waypoint1(2, name1);
                     }
@@ -75,15 +75,15 @@ public class Lobby_player : NetworkBehaviour
                         Debug.Log("2Pが埋まっているので3Pに書き込みを試みます");
                         if (GameObject.Find("Player board3").GetComponent<Player_board>().Operation_player == false)
                         {
-                            NetworkplayerID = 3;
+                            playerID = 3;
                             NetworkManager.ID = 3;
                             if (PlayerPrefs.HasKey("playername"))
                             {
-                                Networkname1 = PlayerPrefs.GetString("playername");
+                                name1 = PlayerPrefs.GetString("playername");
                             }
                             else
                             {
-                                Networkname1 = "プレイヤー";
+                                name1 = "プレイヤー";
                             }
                             Waypoint1(3, name1);
                         }
@@ -92,15 +92,15 @@ public class Lobby_player : NetworkBehaviour
                             Debug.Log("3Pが埋まっているので4Pに書き込みを試みます");
                             if (GameObject.Find("Player board4").GetComponent<Player_board>().Operation_player == false)
                             {
-                                NetworkplayerID = 4;
+                                playerID = 4;
                                 NetworkManager.ID = 4;
                                 if (PlayerPrefs.HasKey("playername"))
                                 {
-                                    Networkname1 = PlayerPrefs.GetString("playername");
+                                    name1 = PlayerPrefs.GetString("playername");
                                 }
                                 else
                                 {
-                                    Networkname1 = "プレイヤー";
+                                    name1 = "プレイヤー";
                                 }
                                 Waypoint1(4, name1);
                             }
@@ -120,7 +120,7 @@ public class Lobby_player : NetworkBehaviour
             var player1 = GameObject.Find("Player board1").GetComponent<Player_board>();
             if (player1.Operation_player == false)
             {
-                player1.NetworkOperation_player = true;
+                player1.Operation_player = true;
                 player1.Ai = false;
             }
             else
@@ -129,7 +129,7 @@ public class Lobby_player : NetworkBehaviour
                 var player2 = GameObject.Find("Player board2").GetComponent<Player_board>();
                 if (player2.Operation_player == false)
                 {
-                    player2.NetworkOperation_player = true;
+                    player2.Operation_player = true;
                     player2.Ai = false;
                 }
                 else
@@ -138,7 +138,7 @@ public class Lobby_player : NetworkBehaviour
                     var player3 = GameObject.Find("Player board3").GetComponent<Player_board>();
                     if (player3.Operation_player == false)
                     {
-                        player3.NetworkOperation_player = true;
+                        player3.Operation_player = true;
                         player3.Ai = false;
                     }
                     else
@@ -147,7 +147,7 @@ public class Lobby_player : NetworkBehaviour
                         var player4 = GameObject.Find("Player board4").GetComponent<Player_board>();
                         if (player4.Operation_player == false)
                         {
-                            player4.NetworkOperation_player = true;
+                            player4.Operation_player = true;
                             player4.Ai = false;
                         }
                     }
@@ -161,19 +161,19 @@ public class Lobby_player : NetworkBehaviour
     {
         if (player == 1)
         {
-            Enter_the_room.Networkplayername1 = name2;
+            Enter_the_room.playername1 = name2;
         }
         else if (player == 2)
         {
-            Enter_the_room.Networkplayername2 = name2;
+            Enter_the_room.playername2 = name2;
         }
         else if (player == 3)
         {
-            Enter_the_room.Networkplayername3 = name2;
+            Enter_the_room.playername3 = name2;
         }
         else if (player == 4)
         {
-            Enter_the_room.Networkplayername4 = name2;
+            Enter_the_room.playername4 = name2;
         }
         Enter_the_room.Name_reflection();
         Login_process2();

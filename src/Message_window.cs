@@ -59,7 +59,7 @@ public class Message_window : MonoBehaviour {
             myself.transform.localPosition = new Vector3(-10000f, -10000f, 0f);
             this.number = 0;
             In_the_message = false;
-            map_server.NetworkGame_Start = true;
+            map_server.Game_Start = true;
         } else {
             this.number++;
             Debug.Log(this.number);

@@ -87,7 +87,7 @@ public class main_sourc_script : NetworkBehaviour
                         Lobby_player.Change_headquarters(choice, First_choice);
                     }
                     Debug.Log("領地選択");
-                    if (choice2.NetworkUp != null)
+                    if (choice2.Up != null)
                     {
                         up = GameObject.Find("Up");
                         //クリックした領地のuiを表示
@@ -108,7 +108,7 @@ public class main_sourc_script : NetworkBehaviour
                         GameObject.Find("Up").transform.position = new Vector3(-100, -100, 0); ;
                     }
 
-                    if (choice2.Networkdown != null)
+                    if (choice2.down != null)
                     {
                         down = GameObject.Find("down");
                         down.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
@@ -121,7 +121,7 @@ public class main_sourc_script : NetworkBehaviour
                         GameObject.Find("down").transform.position = new Vector3(-100, -100, 0);
                     }
 
-                    if (choice2.Networkright != null)
+                    if (choice2.right != null)
                     {
                         right = GameObject.Find("right");
                         right.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
@@ -134,7 +134,7 @@ public class main_sourc_script : NetworkBehaviour
                         GameObject.Find("right").transform.position = new Vector3(-100, -100, 0);
                     }
 
-                    if (choice2.Networkleft != null)
+                    if (choice2.left != null)
                     {
                         left = GameObject.Find("left");
                         left.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);

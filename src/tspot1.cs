@@ -1,4 +1,3 @@
-using dataStore;
 using UnityEngine;
 using Mirror;
 public class tspot1 : spot
