@@ -89,7 +89,12 @@ public class Host
         bool isNumber = float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
         if (control == null || control is Button) output.WriteLine("設定できるものが見つかりません: " + name);
         else if (!control.interactable) output.WriteLine(name + " は操作できません");
-        else if (control is InputField field) field.text = value;
+        else if (control is InputField field)
+        {
+            field.text = value;
+            // What is typed shows in the field's text too, as an input field's text component does.
+            if (go.GetComponent<Text>() is Text shown) shown.text = value;
+        }
         else if (control is Toggle toggle && bool.TryParse(value, out bool on)) toggle.isOn = on;
         else if (control is Dropdown dropdown && isNumber) dropdown.value = (int)number;
         else if (control is Slider slider && isNumber) slider.value = number;

@@ -116,7 +116,9 @@ public static class Scenes
     static void Network()
     {
         Make("Network Manager").AddComponent<NetworkManager>();
-        Make("IPInputField", null, 0, 200).AddComponent<Text>().text = "";
+        GameObject address = Make("IPInputField", null, 0, 200);
+        address.AddComponent<InputField>();
+        address.AddComponent<Text>().text = "";
         start_start server = Button<start_start>("Server", s => s.button, null, 0, 100);
         server.gameObject.AddComponent<Text>().text = "サーバーを起動";
         Button<Start_Client>("Client", s => s.button);
@@ -175,7 +177,7 @@ public static class Scenes
         show.Territory = Territory;
         show.Road = Road;
         GameObject canvas2 = Make("Canvas2");
-        GameObject dummy = Make("Dummy", null, -100, -100);
+        GameObject dummy = Make("Dummy");
 
         var players = new player[5];
         for (byte i = 1; i <= 4; i++)

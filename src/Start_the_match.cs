@@ -32,6 +32,7 @@ public class Start_the_match : NetworkBehaviour
     public void button()
     {
         NetworkManager.Fixed = false;
+        NetworkManager.Victory_limit = false;
         NetworkManager.Free_mode = Toggle.isOn;
         Debug.Log(Toggle.isOn);
         NetworkManager.Number_of_players = NetworkManager.Player + Ai_people_Dropdown.value;

@@ -279,6 +279,7 @@ namespace UnityEngine
             foreach (GameObject o in objects.ToList()) o.kept = false;
             Destroy_marked(objects.Where(o => o.transform.parent is null).Cast<Object>().ToList());
             SceneManager.active = new Scene();
+            pendingScene = null;
             Load(scene);
         }
 
