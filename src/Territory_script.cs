@@ -709,9 +709,9 @@ public class Territory_script : NetworkBehaviour
     [ClientRpc]
     public void Flag_movement()
     {
-        // flag1 is looked up again while flags 2 to 4 use the references from Start. Setting
-        // localPosition copies the territory's place under its own parent, then the flag is raised
-        // 25 world units.
+        // Each flag is looked up again, since a stage may move one before this territory's Start
+        // has run (tutorialmap, Free_map5.Start3). Setting localPosition copies the territory's
+        // place under its own parent, then the flag is raised 25 world units.
         if (power == 1)
         {
             flag1 = GameObject.Find("flag1");
@@ -720,16 +720,19 @@ public class Territory_script : NetworkBehaviour
         }
         else if (power == 2)
         {
+            flag2 = GameObject.Find("flag2");
             flag2.transform.localPosition = myself.transform.localPosition;
             flag2.transform.position = flag2.transform.position + new Vector3(0, 25, 0);
         }
         else if (power == 3)
         {
+            flag3 = GameObject.Find("flag3");
             flag3.transform.localPosition = myself.transform.localPosition;
             flag3.transform.position = flag3.transform.position + new Vector3(0, 25, 0);
         }
         else if (power == 4)
         {
+            flag4 = GameObject.Find("flag4");
             flag4.transform.localPosition = myself.transform.localPosition;
             flag4.transform.position = flag4.transform.position + new Vector3(0, 25, 0);
         }

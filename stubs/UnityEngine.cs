@@ -387,7 +387,7 @@ namespace UnityEngine
             }
             if (found[message] == null) return;
             try { found[message].Invoke(c, null); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
         static MethodInfo Message(Type type, string name)

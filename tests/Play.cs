@@ -49,6 +49,23 @@ public class Play
         return Output.ToString().Substring(start);
     }
 
+    /// <summary>
+    /// The map of a stage opened from the lobby with AI players, as Start_the_match opens it (the
+    /// way to stages 4 and 5, which the trial build's lobby does not start).
+    /// </summary>
+    public static Play Stage(string map_address, int ai = 1, bool free_mode = false)
+    {
+        var play = Lobby().Do("set Ai people " + ai);
+        NetworkManager2 manager = Get<NetworkManager2>("Mirror");
+        manager.Free_mode = free_mode;
+        manager.Number_of_players = manager.Player + ai;
+        manager.player1a = false;
+        (manager.player2a, manager.player3a, manager.player4a) = (ai >= 1, ai >= 2, ai >= 3);
+        manager.map_address = map_address;
+        manager.ServerChangeScene("map");
+        return play.Do("wait 0.1");
+    }
+
     /// <summary>The lobby of a Free mode host, with its player logged in.</summary>
     public static Play Lobby(string savedName = null)
     {
