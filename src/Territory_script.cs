@@ -321,7 +321,8 @@ public class Territory_script : NetworkBehaviour
                     // reinforcing the finished one.
                     Attack_power = 0;
                 }
-                Soldier_update(Soldier);
+                // While the siege goes on, the "N VS M" text above stays shown.
+                if (!In_combat) Soldier_update(Soldier);
 
             }
         }

@@ -196,6 +196,16 @@ public class MenuTests
     }
 
     [Fact]
+    public void A_match_after_the_tutorial_can_end()
+    {
+        var play = Play.Match(1, lobby: Play.Tutorial());
+        Assert.False(Play.Get<map_server>("server").Victory_limit);
+        Play.Get<player>("player2").Headquarters.GetComponent<Territory_script>().combat(1, 40, null);
+        play.Do("wait 2.1");
+        Assert.Equal("勝利しました。残った勢力はあなただけです。", Play.Text("Message window Text"));
+    }
+
+    [Fact]
     public void Tutorial_opens_the_tutorial_map_for_one_player()
     {
         Play.Lobby().Do("click Tutorial", "wait 0.1");

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -64,6 +65,33 @@ public class Play
         manager.map_address = map_address;
         manager.ServerChangeScene("map");
         return play.Do("wait 0.1");
+    }
+
+    /// <summary>A match on Free_map1 with the host's faction on spot1, once placement is done.</summary>
+    public static Play Match(int ai = 0, string claim = "Free_map1_spot1", Play lobby = null)
+    {
+        var play = (lobby ?? Lobby()).Do("set Ai people " + ai, "click Start the match", "wait 0.2");
+        if (Get<Territory_script>(claim).power != 0)
+            claim = Engine.Objects.Select(o => o.GetComponent<Territory_script>()).First(t => t != null && t.power == 0).name;
+        return play.Do("click " + claim, "wait 0.1");
+    }
+
+    /// <summary>The tutorial played through as its pages say, back to the lobby.</summary>
+    public static Play Tutorial()
+    {
+        var play = Lobby().Do("click Tutorial", "wait 0.1");
+        play.Close_message().Do("wait 3.1").Close_message();
+        play.Do("click tspot1", "click down", "set UpdownSlider 3", "click OK", "wait 8").Close_message();
+        play.Do("wait 3.1", "click tspot3", "click down", "set UpdownSlider 3", "click OK", "wait 8").Close_message();
+        return play.Do("wait 0.1");
+    }
+
+    /// <summary>Clicks through the open message's pages until it closes.</summary>
+    public Play Close_message()
+    {
+        Message_window window = Get<Message_window>("Message window Button");
+        while (window.In_the_message) Do("click Message window Button");
+        return this;
     }
 
     /// <summary>The lobby of a Free mode host, with its player logged in.</summary>
