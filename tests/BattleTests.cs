@@ -114,12 +114,13 @@ public class BattleTests
     }
 
     [Fact]
-    public void Sieges_follow_the_fortress_gap_and_ignore_a_third_side()
+    public void Sieges_join_the_same_attacker_follow_the_fortress_gap_and_ignore_a_third_side()
     {
         var play = Play.Match();
         Territory_script plain = Spot("Free_map1_spot20"), strong = Spot("Free_map1_spot25");
         Player(2).Fortress = 2;
-        plain.combat(1, 9, null);
+        plain.combat(1, 6, null);
+        plain.combat(1, 3, null);
         strong.combat(2, 9, null);
         strong.combat(3, 4, null);
         play.Do("wait 1");
