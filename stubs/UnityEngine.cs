@@ -25,7 +25,6 @@ namespace UnityEngine
             return ReferenceEquals(a, b);
         }
         public static bool operator !=(Object a, Object b) { return !(a == b); }
-        public static implicit operator bool(Object o) { return o != null; }
         public override bool Equals(object other) { return ReferenceEquals(this, other); }
         public override int GetHashCode() { return base.GetHashCode(); }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
@@ -64,14 +63,10 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
-            Attach(component);
-            return component;
-        }
-        internal void Attach(Component component)
-        {
             component.gameObject = this;
             components.Add(component);
             if (!template) Engine.Register(component);
+            return component;
         }
         public T GetComponent<T>() where T : class
         {
@@ -422,8 +417,8 @@ namespace UnityEngine
             GameObject copy = new GameObject(original.name);
             map[original] = copy;
             map[original.transform] = copy.transform;
-            if (parent is not null) parent.SetParent_local(copy.transform, original.transform.localPosition);
-            else copy.transform.localPosition = original.transform.localPosition;
+            copy.transform.SetParent(parent);
+            copy.transform.localPosition = original.transform.localPosition;
             foreach (Component c in original.components)
             {
                 if (c is Transform) continue;
@@ -451,15 +446,6 @@ namespace UnityEngine
         internal static object Remap(object target, Dictionary<object, object> map)
         {
             return target != null && map.TryGetValue(target, out object mapped) ? mapped : target;
-        }
-    }
-
-    static class TransformExtensions
-    {
-        internal static void SetParent_local(this Transform parent, Transform child, Vector3 localPosition)
-        {
-            child.SetParent(parent);
-            child.localPosition = localPosition;
         }
     }
 }

@@ -51,7 +51,7 @@ public class BattleTests
         play.Do("click " + ai[0].name, "click Free_map2_spot6", "wait 0.1");
         Assert.Equal(1, Server.Power_soldier);
         Assert.Equal(0, Spot("Free_map2_spot6").power);
-        string free = new[] { "Free_map2_spot1", "Free_map2_spot2" }.First(n => Spot(n).power == 0);
+        string free = Engine.Objects.Select(o => o.GetComponent<Territory_script>()).First(t => t != null && t.power == 0 && t.type == "village").name;
         play.Do("click " + free, "wait 0.1");
         Assert.Equal(1, Spot(free).power);
         Assert.Same(Play.Find(free), Player(1).Headquarters);
@@ -167,13 +167,18 @@ public class BattleTests
     public void An_ai_headquarters_moves_to_a_better_scoring_territory()
     {
         var play = Play.Match(1, "Free_map1_spot45");
-        GameObject old_home = Player(2).Headquarters;
-        Territory_script front = Spot(old_home.name == "Free_map1_spot13" ? "Free_map1_spot18" : "Free_map1_spot13");
+        GameObject[] homes = { Player(1).Headquarters, Player(2).Headquarters };
+        Territory_script front = Play.Get<Free_map1>("Main Camera").Allspot.First(t => t.Up != null && !Near(t, homes) && !Near(Spot(t.Up.name), homes));
         (front.power, front.playerComponent, front.Soldier) = (2, Player(2), 1);
         Spot(front.Up.name).power = 1;
         play.Do("wait 3.1");
         Assert.Same(front.gameObject, Player(2).Headquarters);
         Assert.Equal(front.transform.position + new Vector3(0, 25, 0), At("flag2"));
+    }
+
+    static bool Near(Territory_script spot, GameObject[] homes)
+    {
+        return new[] { spot.gameObject, spot.Up, spot.down, spot.right, spot.left }.Any(homes.Contains);
     }
 
     [Fact]
