@@ -271,9 +271,7 @@ namespace UnityEngine
         /// <summary>Empties the world and opens a scene at once, as starting the program does.</summary>
         public static void Start(string scene)
         {
-            foreach (GameObject o in objects.ToList()) o.kept = false;
-            Destroy_marked(objects.Where(o => o.transform.parent is null).Cast<Object>().ToList());
-            SceneManager.active = new Scene();
+            foreach (GameObject o in objects) o.kept = false;
             pendingScene = null;
             Load(scene);
         }
