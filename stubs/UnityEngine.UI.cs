@@ -17,6 +17,14 @@ namespace UnityEngine.UI
     public class Selectable : MonoBehaviour
     {
         public bool interactable = true;
+
+        // A control's value changes, and only then fires its onValueChanged, as in Unity.
+        protected static void Change<T>(ref T current, T value, UnityEvent<T> onValueChanged)
+        {
+            if (System.Collections.Generic.EqualityComparer<T>.Default.Equals(current, value)) return;
+            current = value;
+            onValueChanged.Invoke(value);
+        }
     }
 
     public class Button : Selectable
@@ -38,12 +46,7 @@ namespace UnityEngine.UI
         public int value
         {
             get { return current; }
-            set
-            {
-                if (current == value) return;
-                current = value;
-                onValueChanged.Invoke(value);
-            }
+            set { Change(ref current, value, onValueChanged); }
         }
     }
 
@@ -55,12 +58,7 @@ namespace UnityEngine.UI
         public bool isOn
         {
             get { return on; }
-            set
-            {
-                if (on == value) return;
-                on = value;
-                onValueChanged.Invoke(value);
-            }
+            set { Change(ref on, value, onValueChanged); }
         }
     }
 
@@ -84,13 +82,7 @@ namespace UnityEngine.UI
         public float value
         {
             get { return current; }
-            set
-            {
-                float clamped = System.Math.Clamp(value, minValue, System.Math.Max(minValue, max));
-                if (current == clamped) return;
-                current = clamped;
-                onValueChanged.Invoke(clamped);
-            }
+            set { Change(ref current, System.Math.Clamp(value, minValue, System.Math.Max(minValue, max)), onValueChanged); }
         }
     }
 }

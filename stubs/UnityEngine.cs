@@ -309,8 +309,13 @@ namespace UnityEngine
                 c.started = true;
                 Call(c, 1);
             }
-            foreach (Component c in components.ToList())
+            // Components made during Update wait for the next frame's Start; the list is only
+            // rebuilt at the end of the frame, so indexes stay put.
+            for (int i = 0, count = components.Count; i < count; i++)
+            {
+                Component c = components[i];
                 if (c.started && !c.destroyed && !c.gameObject.destroyed) Call(c, 2);
+            }
             End_of_frame();
         }
 
