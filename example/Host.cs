@@ -39,8 +39,8 @@ public class Host
         string rest = string.Join(" ", words.Skip(1));
         switch (words[0])
         {
-            case "click": Click(rest); break;
-            case "set" when words.Length >= 3: Set(string.Join(" ", words.Skip(1).SkipLast(1)), words[^1]); break;
+            case "click": Handle(() => Click(rest)); break;
+            case "set" when words.Length >= 3: Handle(() => Set(string.Join(" ", words.Skip(1).SkipLast(1)), words[^1])); break;
             case "wait" when words.Length == 2 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds):
                 Engine.Run(seconds);
                 break;
@@ -51,6 +51,13 @@ public class Host
                 break;
             default: output.WriteLine("わからないコマンド: " + line.Trim()); break;
         }
+    }
+
+    /// <summary>What a click's or a value change's handler throws is logged, as Unity's event system does.</summary>
+    static void Handle(Action input)
+    {
+        try { input(); }
+        catch (Exception e) { Debug.LogException(e); }
     }
 
     /// <summary>

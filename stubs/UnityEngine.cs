@@ -189,6 +189,7 @@ namespace UnityEngine
     {
         public static void Log(object message) { Console.Error.WriteLine(message); }
         public static void LogWarning(object message) { Console.Error.WriteLine("警告: " + message); }
+        public static void LogException(Exception exception) { Console.Error.WriteLine("エラー: " + exception); }
     }
 
     public static class Time
@@ -375,6 +376,7 @@ namespace UnityEngine
         }
 
         // 0 Awake, 1 Start, 2 Update, 3 OnDestroy: the most derived one, private or not, as Unity calls it.
+        // What the script throws is logged and the frame goes on, as Unity's player loop does.
         static void Call(Component c, int message)
         {
             Type type = c.GetType();
@@ -385,7 +387,7 @@ namespace UnityEngine
             }
             if (found[message] == null) return;
             try { found[message].Invoke(c, null); }
-            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
         }
 
         static MethodInfo Message(Type type, string name)
