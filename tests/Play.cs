@@ -86,11 +86,15 @@ public class Play
         return play.Do("wait 0.1");
     }
 
-    /// <summary>Clicks through the open message's pages until it closes.</summary>
+    /// <summary>Clicks through the open message's pages until it closes (no message has 10 pages).</summary>
     public Play Close_message()
     {
         Message_window window = Get<Message_window>("Message window Button");
-        while (window.In_the_message) Do("click Message window Button");
+        for (int clicks = 0; window.In_the_message; clicks++)
+        {
+            Assert.True(clicks < 10, "the message window does not close");
+            Do("click Message window Button");
+        }
         return this;
     }
 
