@@ -107,6 +107,7 @@ public static class Scenes
         Host_port_Button host = Button<Host_port_Button>("Host", s => s.button, null, 0, 200);
         host.NetworkManager2 = manager;
         host.Toggle = toggle;
+        host.Host_port_InputField = Make("Host port", null, 0, 250).AddComponent<InputField>();
         Make("clientInputField1", null, 0, 100).AddComponent<InputField>();
         clientButton join = Button<clientButton>("Join", s => s.button);
         join.ID = 1;

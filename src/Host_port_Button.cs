@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class Host_port_Button : MonoBehaviour
 {
-    InputField Host_port_InputField;
+    public InputField Host_port_InputField;
     public NetworkManager2 NetworkManager2;
     public Toggle Toggle;
     // Start is called before the first frame update

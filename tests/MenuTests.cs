@@ -66,7 +66,11 @@ public class MenuTests
     [Fact]
     public void Multiplayer_host_opens_the_lobby_without_the_tutorial()
     {
-        var play = new Play().Do("click Multiplayer", "wait 0.1", "click Host", "wait 0.1");
+        var play = new Play();
+        PlayerPrefs.SetString("Host_port", "7777");
+        play.Do("click Multiplayer", "wait 0.1");
+        Assert.Equal("7777", Play.Get<InputField>("Host port").text);
+        play.Do("click Host", "wait 0.1");
         Assert.Equal("Free_mode", Play.Scene);
         Assert.True(Mirror.Multi && Mirror.host && Mirror.trial);
         Assert.Equal(1, Lobby_players);
