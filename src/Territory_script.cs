@@ -78,9 +78,9 @@ public class Territory_script : NetworkBehaviour
         flag2 = GameObject.Find("flag2");
         flag3 = GameObject.Find("flag3");
         flag4 = GameObject.Find("flag4");
-        Coordinate = myself.transform.localPosition;
         if (myself != null)
         {
+            Coordinate = myself.transform.localPosition;
             Canvas = GameObject.Find("Canvas2");
             myself.transform.SetParent(Canvas.transform);
         }
@@ -176,9 +176,8 @@ public class Territory_script : NetworkBehaviour
                     }
                     difference2 = difference2 - difference3;
                     Soldier = difference2;
-                    // This subtracts the remaining garrison, not this round's losses, so the
-                    // owner's total is not decreased by difference3.
-                    playerComponent.Soldier = playerComponent.Soldier - Soldier;
+                    // The owner's total loses this round's losses, as the attacker's does above.
+                    playerComponent.Soldier = playerComponent.Soldier - difference3;
                 }
                 else
                 {//拠点が敵
@@ -689,8 +688,8 @@ public class Territory_script : NetworkBehaviour
         }
     }
     /// <summary>
-    /// This moves the owner's headquarters to choice and clears the flag on the old one. Only this
-    /// territory is marked Headquarters, even if choice is a different object.
+    /// This moves the owner's headquarters to choice, marks choice as Headquarters and moves the flag
+    /// there, and clears the mark on the old one.
     /// </summary>
     [Server]//城が陥落した場合城側で呼ばれる関数
     public void Change_headquarters(GameObject choice, GameObject First_choice)
@@ -703,8 +702,8 @@ public class Territory_script : NetworkBehaviour
             playerComponent.Headquarters.GetComponent<Territory_script>().Headquarters = false;
         }
         playerComponent.Headquarters = choice;
-        Headquarters = true;
-        Flag_movement();
+        choice.GetComponent<Territory_script>().Headquarters = true;
+        choice.GetComponent<Territory_script>().Flag_movement();
     }
 
     [ClientRpc]

@@ -117,17 +117,22 @@ public class BattleTests
     public void Sieges_join_the_same_attacker_follow_the_fortress_gap_and_ignore_a_third_side()
     {
         var play = Play.Match();
-        Territory_script plain = Spot("Free_map1_spot20"), strong = Spot("Free_map1_spot25");
+        Territory_script plain = Spot("Free_map1_spot20"), strong = Spot("Free_map1_spot25"), home = Spot("Free_map1_spot1");
         Player(2).Fortress = 2;
         plain.combat(1, 6, null);
         plain.combat(1, 3, null);
         strong.combat(2, 9, null);
         strong.combat(3, 4, null);
+        int elsewhere = Player(1).Soldier - home.Soldier;
+        home.combat(3, 3, null);
         play.Do("wait 1");
         Assert.Equal("5", Play.Text("Free_map1_spot20/Text"));
         play.Do("wait 1.1");
         Assert.Equal("2VS8", Play.Text("Free_map1_spot20/Text"));
         Assert.Equal((2, 9, "9"), ((int)strong.power, strong.Soldier, Play.Text("Free_map1_spot25/Text")));
+        Assert.Equal("4VS1", Play.Text("Free_map1_spot1/Text"));
+        // Player 1's total loses the round's losses: 1 at home, and 1 as spot20's attacker.
+        Assert.Equal(elsewhere - 1, Player(1).Soldier - home.Soldier);
     }
 
     [Fact]
