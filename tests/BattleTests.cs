@@ -173,9 +173,10 @@ public class BattleTests
     {
         var play = Play.Match(1, "Free_map1_spot45");
         GameObject[] homes = { Player(1).Headquarters, Player(2).Headquarters };
-        Territory_script front = Play.Get<Free_map1>("Main Camera").Allspot.First(t => t.Up != null && !Near(t, homes) && !Near(Spot(t.Up.name), homes));
+        // Two enemy neighbours score 10, more than the AI's home can (at most 5 + 3).
+        Territory_script front = Play.Get<Free_map1>("Main Camera").Allspot.First(t => t.Up != null && t.down != null && !Near(t, homes) && !Near(Spot(t.Up.name), homes) && !Near(Spot(t.down.name), homes));
         (front.power, front.playerComponent, front.Soldier) = (2, Player(2), 1);
-        Spot(front.Up.name).power = 1;
+        Spot(front.Up.name).power = Spot(front.down.name).power = 1;
         play.Do("wait 3.1");
         Assert.Same(front.gameObject, Player(2).Headquarters);
         Assert.Equal(front.transform.position + new Vector3(0, 25, 0), At("flag2"));
