@@ -48,6 +48,7 @@ public class NetworkManager2 : NetworkManager
     public override void OnServerDisconnect(NetworkConnection conn)
     {
         Player--;
+        base.OnServerDisconnect(conn);
     }
     public void trial_Mesot()
     {
@@ -105,7 +106,7 @@ public class NetworkManager2 : NetworkManager
         {
             if (host)
             {
-                StopHost();
+                // The host is already stopping here; StopHost would call this hook again.
             }
             else
             {
