@@ -37,16 +37,8 @@ public class Enter_the_room : NetworkBehaviour
     {
        
         Text1.text = playername1;
-        if (playername2 != "プレイヤー無し") { 
-            Text2.text = playername2;
-            if (playername3 != "プレイヤー無し")
-            {
-                Text3.text = playername3;
-                if (playername4 != "プレイヤー無し")
-                {
-                    Text4.text = playername4;
-                }
-            }
-        }
+        Text2.text = playername2;
+        Text3.text = playername3;
+        Text4.text = playername4;
     }
 }
