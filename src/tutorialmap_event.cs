@@ -10,8 +10,8 @@ using Mirror;
 public class tutorialmap_event : MonoBehaviour
 {
     /// <summary>
-    /// Steps run 0 to 3; each condition is checked only while its own step is current, so each
-    /// message is shown once.
+    /// Steps run 0 to 3, and 4 once the lobby is asked for; each condition is checked only while
+    /// its own step is current, so each message is shown once.
     /// </summary>
     private int Step;
     private Territory_script tspot1_Territory_script;
@@ -72,11 +72,11 @@ public class tutorialmap_event : MonoBehaviour
         }
         else if (Step == 3)
         {
-            // Once the game is in progress the server moves everyone to Free_mode; this check runs
-            // again every frame until the scene changes.
+            // Once the game is in progress the server moves everyone to Free_mode, once.
             if (main_sourc_script.Game_in_progress)
             {
                 NetworkManager.ServerChangeScene("Free_mode");
+                Step += 1;
             }
         }
     }
