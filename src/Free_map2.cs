@@ -211,12 +211,6 @@ public class Free_map2 : Spot_blueprint
         Allspot.Add(Territory_script2);
     }
 
-
-    private void MirrorProcessed()
-    {
-
-
-    }
 }
 
 /// <summary>

@@ -190,10 +190,4 @@ public class Free_map3 : Spot_blueprint
     {
     }
 
-
-    private void MirrorProcessed()
-    {
-
-
-    }
 }

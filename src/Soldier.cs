@@ -29,8 +29,6 @@ public class Soldier : NetworkBehaviour
 	// Update is called once per frame
 	void Update()
 	{
-		if (!NetworkServer.active) { return; }
-
 		if (spot != null)
 		{
 			// The step timer grows by at least 1 per frame plus the owner's Horse value, so with
@@ -81,7 +79,6 @@ public class Soldier : NetworkBehaviour
 	[Server]
 	public void sortie() {
 
-		if (!NetworkServer.active) { Debug.LogWarning("[Server] function 'System.Void Soldier::sortie()' called when server was not active"); return; }
 		Territory_script = spot.GetComponent<Territory_script>();
 		
 	}

@@ -7,7 +7,6 @@ public class Spot_object : MonoBehaviour
 	// Start is called before the first frame update
 	void Start()
 	{
-		if (!NetworkClient.active) { Debug.LogWarning("[Client] function 'System.Void Spot_object::Start()' called when client was not active"); return; }
 		// Puts the spawned spot under the board canvas so its local position matches the
 		// territories.
 		gameObject.transform.SetParent(GameObject.Find("Canvas").transform);
