@@ -35,7 +35,6 @@ public class Ai_people : MonoBehaviour
     }
     public void ChangeColor()
     {
-        Dropdown.value = Dropdown.value;
         while (dropdownA != Dropdown.value)
         {
             Debug.Log(dropdownA);

@@ -9,7 +9,6 @@ public class Soldier_Slider : MonoBehaviour
 {
 	Slider Slider_component;
 	Territory_script Territory_script;
-	Slider Slider;
 	public byte direction;
 	public GameObject choice;
 	public Text Text;
@@ -20,7 +19,6 @@ public class Soldier_Slider : MonoBehaviour
 		choice = choice1;
 		Territory_script = choice.GetComponent<Territory_script>();
 		direction = direction1;
-		Slider = this.gameObject.GetComponent<Slider>();
 		Slider_component = this.gameObject.GetComponent<Slider>();
 		// Placed at the territory, then offset 50 to the side for vertical moves or above for
 		// horizontal ones so it does not hide the arrows.
@@ -44,7 +42,7 @@ public class Soldier_Slider : MonoBehaviour
 		{
 			this.gameObject.transform.position += new Vector3(0, 50, 0);
 			this.gameObject.transform.SetParent(Canvas2.transform);
-			Debug.Log(Slider.direction);
+			Debug.Log(Slider_component.direction);
 		}
 		// One soldier always stays behind, so a territory with 1 soldier gives a maximum of 0.
 		Slider_component.maxValue = Territory_script.Soldier -1; 

@@ -328,7 +328,7 @@ public class Territory_script : NetworkBehaviour
         else if (rock == false && Ai == true)
         {
             // All soldiers but one leave. Example: a garrison of 10 sends 9 and keeps 1.
-            float Soldier9 = (Soldier) - 1;//最終的な出撃数を求める
+            float Soldier9 = Soldier - 1;//最終的な出撃数を求める
 
             if (Up != null)
             {//兵士の数が接続してる領地より多かった場合出撃する
@@ -393,7 +393,7 @@ public class Territory_script : NetworkBehaviour
     {
         //実際の出撃処理
         Soldier = Soldier - (int)Soldier9;
-        Soldier1 = Instantiate(Soldier_unit, new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z), Quaternion.identity);
+        Soldier1 = Instantiate(Soldier_unit, transform.localPosition, Quaternion.identity);
         // The unit is spawned on the network before its fields are set, so those fields reach
         // clients only through the unit's own sync or through the Client call.
         NetworkServer.Spawn(Soldier1);

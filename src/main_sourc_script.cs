@@ -91,7 +91,7 @@ public class main_sourc_script : NetworkBehaviour
                     {
                         up = GameObject.Find("Up");
                         //クリックした領地のuiを表示
-                        up.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
+                        up.transform.position = choice.transform.position;
                         // Each control sits 50 units from the territory on its side; a side with
                         // no neighbour moves its control to (-100, -100) instead.
                         up.transform.position += new Vector3(0, 50, 0);
@@ -105,13 +105,13 @@ public class main_sourc_script : NetworkBehaviour
                     else
                     {
                         //表示していた領地uiを非表示に
-                        GameObject.Find("Up").transform.position = new Vector3(-100, -100, 0); ;
+                        GameObject.Find("Up").transform.position = new Vector3(-100, -100, 0);
                     }
 
                     if (choice2.down != null)
                     {
                         down = GameObject.Find("down");
-                        down.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
+                        down.transform.position = choice.transform.position;
                         down.transform.position += new Vector3(0, -50, 0);
                         down.GetComponent<down>().choice = choice;
                     down.transform.SetParent(Canvas2.transform);
@@ -124,7 +124,7 @@ public class main_sourc_script : NetworkBehaviour
                     if (choice2.right != null)
                     {
                         right = GameObject.Find("right");
-                        right.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
+                        right.transform.position = choice.transform.position;
                         right.transform.position += new Vector3(50, 0, 0);
                         right.GetComponent<right>().choice = choice;
                     right.transform.SetParent(Canvas2.transform);
@@ -137,7 +137,7 @@ public class main_sourc_script : NetworkBehaviour
                     if (choice2.left != null)
                     {
                         left = GameObject.Find("left");
-                        left.transform.position = new Vector3(choice.transform.position.x, choice.transform.position.y, choice.transform.position.z);
+                        left.transform.position = choice.transform.position;
                         left.transform.position += new Vector3(-50, 0, 0);
                         left.GetComponent<left>().choice = choice;
                     left.transform.SetParent(Canvas2.transform);
