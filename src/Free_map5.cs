@@ -190,19 +190,19 @@ public class Free_map5 : Spot_blueprint
     Territory_script2 = GameObject.Find("Free_map5_spot12a").GetComponent<Territory_script>();
     Territory_script2.Ai = GameObject.Find("player2").GetComponent<player>().ai;
     Territory_script2.Territory_rewriting(5, 2, true);
-    player player2 = GameObject.Find("player3").GetComponent<player>();
+    player player = GameObject.Find("player3").GetComponent<player>();
     // Player4 is only checked when player3 exists, so a lone player4 gets no start territory.
-    if (player2.Existence == true) { // playerの存在確認
+    if (player.Existence == true) { // playerの存在確認
       Territory_script2 = GameObject.Find("Free_map5_spot12b").GetComponent<Territory_script>();
       Territory_script2.Territory_rewriting(5, 3, true);
-      Territory_script2.Ai = player2.ai;
+      Territory_script2.Ai = player.ai;
       // PLAYER4がいるなら、
-      player2 = GameObject.Find("player4").GetComponent<player>();
-      if (player2.Existence == true) { // playerの存在確認
+      player = GameObject.Find("player4").GetComponent<player>();
+      if (player.Existence == true) { // playerの存在確認
         Territory_script2 = GameObject.Find("Free_map5_spot1").GetComponent<Territory_script>();
         // Spot1 is the fortress at the map centre, where the c, a and b loops meet.
         Territory_script2.Territory_rewriting(10, 4, true);
-        Territory_script2.Ai = player2.ai;
+        Territory_script2.Ai = player.ai;
       }
     }
     // The counter is reset only after all start territories are written.

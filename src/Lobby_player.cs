@@ -117,38 +117,38 @@ public class Lobby_player : NetworkBehaviour
         if(SceneManager.GetActiveScene().name == "Free_mode")
         {
             Debug.Log("server登録開始");
-            var player1 = GameObject.Find("Player board1").GetComponent<Player_board>();
-            if (player1.Operation_player == false)
+            var Player_board1 = GameObject.Find("Player board1").GetComponent<Player_board>();
+            if (Player_board1.Operation_player == false)
             {
-                player1.Operation_player = true;
-                player1.Ai = false;
+                Player_board1.Operation_player = true;
+                Player_board1.Ai = false;
             }
             else
             {
                 Debug.Log("1Pが埋まっているので2Pに書き込みを試みます");
-                var player2 = GameObject.Find("Player board2").GetComponent<Player_board>();
-                if (player2.Operation_player == false)
+                var Player_board2 = GameObject.Find("Player board2").GetComponent<Player_board>();
+                if (Player_board2.Operation_player == false)
                 {
-                    player2.Operation_player = true;
-                    player2.Ai = false;
+                    Player_board2.Operation_player = true;
+                    Player_board2.Ai = false;
                 }
                 else
                 {
                     Debug.Log("2Pが埋まっているので3Pに書き込みを試みます");
-                    var player3 = GameObject.Find("Player board3").GetComponent<Player_board>();
-                    if (player3.Operation_player == false)
+                    var Player_board3 = GameObject.Find("Player board3").GetComponent<Player_board>();
+                    if (Player_board3.Operation_player == false)
                     {
-                        player3.Operation_player = true;
-                        player3.Ai = false;
+                        Player_board3.Operation_player = true;
+                        Player_board3.Ai = false;
                     }
                     else
                     {
                         Debug.Log("3Pが埋まっているので4Pに書き込みを試みます");
-                        var player4 = GameObject.Find("Player board4").GetComponent<Player_board>();
-                        if (player4.Operation_player == false)
+                        var Player_board4 = GameObject.Find("Player board4").GetComponent<Player_board>();
+                        if (Player_board4.Operation_player == false)
                         {
-                            player4.Operation_player = true;
-                            player4.Ai = false;
+                            Player_board4.Operation_player = true;
+                            Player_board4.Ai = false;
                         }
                     }
                 }

@@ -18,8 +18,8 @@ public class Soldier : NetworkBehaviour
 	[SyncVar] public byte power;
 	[SyncVar] private bool Done;
 	[SyncVar] public player playerComponent;
-	[SyncVar] private double time1 = 15;
-	[SyncVar] private double time2;
+	[SyncVar] private double Step_time = 15;
+	[SyncVar] private double Elapsed_time;
 	// Start is called before the first frame update
 	void Start()
 	{
@@ -32,14 +32,14 @@ public class Soldier : NetworkBehaviour
 		if (spot != null)
 		{
 			// The step timer grows by at least 1 per frame plus the owner's Horse value, so with
-			// time1 at 15 and Horse 0 a step happens about every 15 frames.
-			time2 += Time.deltaTime + playerComponent.Horse+1;
+			// Step_time at 15 and Horse 0 a step happens about every 15 frames.
+			Elapsed_time += Time.deltaTime + playerComponent.Horse+1;
 			if (!Done)
 			{
-				if (time1 <= time2)
+				if (Step_time <= Elapsed_time)
 				{
 					// Subtracting rather than resetting keeps the leftover time for the next step.
-					time2 -= time1;
+					Elapsed_time -= Step_time;
 					// Each step is 5 local units: 1 up, 2 down, 3 right, 4 left; any other value
 					// never moves.
 					if(direction == 1)

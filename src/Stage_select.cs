@@ -18,26 +18,26 @@ public class Stage_select : MonoBehaviour {
     public void Dropdown1() {
         if (Dropdown.value == 0) {
             text2.text = LeanLocalization.GetTranslationText("シンプルな戦場Text");
-            Texture2D texture2 = Resources.Load("Simple_battlefield") as Texture2D;
+            Texture2D texture = Resources.Load("Simple_battlefield") as Texture2D;
             // The sprite covers the whole texture with its pivot at the bottom-left corner; a
-            // missing resource makes texture2 null and this line throws.
-            image.sprite = Sprite.Create(texture2, new Rect(0, 0, texture2.width, texture2.height), new Vector2(0, 0));
+            // missing resource makes texture null and this line throws.
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 0));
         } else if (Dropdown.value == 1) {
             text2.text = LeanLocalization.GetTranslationText("海岸の砦Text");
-            Texture2D texture2 = Resources.Load("Coastal_fort") as Texture2D;
-            image.sprite = Sprite.Create(texture2, new Rect(0, 0, texture2.width, texture2.height), new Vector2(0, 0));
+            Texture2D texture = Resources.Load("Coastal_fort") as Texture2D;
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 0));
         } else if (Dropdown.value == 2) {
             text2.text = LeanLocalization.GetTranslationText("馬の荒野Text");
-            Texture2D texture2 = Resources.Load("Horse_wilderness") as Texture2D;
-            image.sprite = Sprite.Create(texture2, new Rect(0, 0, texture2.width, texture2.height), new Vector2(0, 0));
+            Texture2D texture = Resources.Load("Horse_wilderness") as Texture2D;
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 0));
         } else if (Dropdown.value == 3) {
             text2.text = LeanLocalization.GetTranslationText("remote_castleText");
-            Texture2D texture2 = Resources.Load("A_remote_castle") as Texture2D;
-            image.sprite = Sprite.Create(texture2, new Rect(0, 0, texture2.width, texture2.height), new Vector2(0, 0));
+            Texture2D texture = Resources.Load("A_remote_castle") as Texture2D;
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 0));
         } else if (Dropdown.value == 4) {
             text2.text = LeanLocalization.GetTranslationText("Three_KingdomsText");
-            Texture2D texture2 = Resources.Load("Three_Kingdoms") as Texture2D;
-            image.sprite = Sprite.Create(texture2, new Rect(0, 0, texture2.width, texture2.height), new Vector2(0, 0));
+            Texture2D texture = Resources.Load("Three_Kingdoms") as Texture2D;
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 0));
         }
         // Only the trial build rewrites the hint; in the full build text3 keeps whatever it
         // already shows.

@@ -13,7 +13,7 @@ public class Territory_script : NetworkBehaviour
 
     [SerializeField] public GameObject Soldier_unit;
     [SerializeField] private string objectname;
-    private GameObject ObjectA;
+    private GameObject Main_Camera;
     private main_sourc_script main_sourc_script;
     [SyncVar]
 
@@ -21,7 +21,7 @@ public class Territory_script : NetworkBehaviour
     [SerializeField] public player playerComponent;
     [SyncVar]
     public byte power;
-    private GameObject Soldier1;
+    private GameObject Soldierobject;
     [SyncVar]
     public int Soldier = 5;
 
@@ -44,7 +44,7 @@ public class Territory_script : NetworkBehaviour
     [SerializeField] public GameObject left;
     private GameObject Soldier2;
     private Soldier_Slider Soldier3;
-    private Soldier Soldier4;
+    private Soldier SoldierComponent;
     public Vector3 Coordinate;
 
     public player Attack_playerComponent;
@@ -71,8 +71,8 @@ public class Territory_script : NetworkBehaviour
     {   //最初の処理
 
         objectname = transform.name;
-        ObjectA = GameObject.Find("Main Camera");
-        main_sourc_script = ObjectA.GetComponent<main_sourc_script>();
+        Main_Camera = GameObject.Find("Main Camera");
+        main_sourc_script = Main_Camera.GetComponent<main_sourc_script>();
         map_server = GameObject.Find("server").GetComponent<map_server>();
         flag1 = GameObject.Find("flag1");
         flag2 = GameObject.Find("flag2");
@@ -257,7 +257,7 @@ public class Territory_script : NetworkBehaviour
                     // clients.
                     Create(power);
                     // The old owner's counts must be decremented before playerComponent is
-                    // overwritten on line 254, or the reference to the old owner is lost.
+                    // overwritten below, or the reference to the old owner is lost.
                     if (playerComponent != null)
                     {//味方から奪われた時
                         playerComponent.Total_number_of_territories--;
@@ -328,7 +328,7 @@ public class Territory_script : NetworkBehaviour
         else if (rock == false && Ai == true)
         {
             // All soldiers but one leave. Example: a garrison of 10 sends 9 and keeps 1.
-            float Soldier9 = Soldier - 1;//最終的な出撃数を求める
+            float Number_sorties = Soldier - 1;//最終的な出撃数を求める
 
             if (Up != null)
             {//兵士の数が接続してる領地より多かった場合出撃する
@@ -340,11 +340,11 @@ public class Territory_script : NetworkBehaviour
                     if (power != Up.GetComponent<Territory_script>().power)
                     {
                         rock = true;
-                        // Soldier9 was computed before any sortie. If a later direction also
+                        // Number_sorties was computed before any sortie. If a later direction also
                         // qualifies, it sends the same count again from a garrison already reduced
                         // to 1, which can leave it at or below zero. The later checks read the
                         // updated Soldier, though.
-                        sortie(1, Soldier9);
+                        sortie(1, Number_sorties);
                     }
                 }
             }
@@ -355,7 +355,7 @@ public class Territory_script : NetworkBehaviour
                     if (power != down.GetComponent<Territory_script>().power)
                     {
                         rock = true;
-                        sortie(2, Soldier9);
+                        sortie(2, Number_sorties);
                     }
                 }
             }
@@ -366,7 +366,7 @@ public class Territory_script : NetworkBehaviour
                     if (power != right.GetComponent<Territory_script>().power)
                     {
                         rock = true;
-                        sortie(3, Soldier9);
+                        sortie(3, Number_sorties);
                     }
                 }
             }
@@ -377,54 +377,54 @@ public class Territory_script : NetworkBehaviour
                     if (power != left.GetComponent<Territory_script>().power)
                     {
                         rock = true;
-                        sortie(4, Soldier9);
+                        sortie(4, Number_sorties);
                     }
                 }
             }
         }
     }
     /// <summary>
-    /// This spawns a network unit carrying Soldier9 troops toward the chosen neighbour. The
+    /// This spawns a network unit carrying Number_sorties troops toward the chosen neighbour. The
     /// direction codes are 1 up, 2 down, 3 right, 4 left, and they must match the unit's own
     /// direction handling.
     /// </summary>
     [ServerCallback]
-    public void sortie(byte direction1, float Soldier9)
+    public void sortie(byte direction1, float Number_sorties)
     {
         //実際の出撃処理
-        Soldier = Soldier - (int)Soldier9;
-        Soldier1 = Instantiate(Soldier_unit, transform.localPosition, Quaternion.identity);
+        Soldier = Soldier - (int)Number_sorties;
+        Soldierobject = Instantiate(Soldier_unit, transform.localPosition, Quaternion.identity);
         // The unit is spawned on the network before its fields are set, so those fields reach
         // clients only through the unit's own sync or through the Client call.
-        NetworkServer.Spawn(Soldier1);
-        Soldier1.transform.position = transform.position;
-        Soldier4 = Soldier1.GetComponent<Soldier>();
-        Soldier4.Self = Soldier1;
-        Soldier4.power = power;
-        Soldier4.Number_sorties = (int)Soldier9;
+        NetworkServer.Spawn(Soldierobject);
+        Soldierobject.transform.position = transform.position;
+        SoldierComponent = Soldierobject.GetComponent<Soldier>();
+        SoldierComponent.Self = Soldierobject;
+        SoldierComponent.power = power;
+        SoldierComponent.Number_sorties = (int)Number_sorties;
         // Every sortie counts here, and is decremented when the unit merges, reinforces or the
         // siege ends. This assumes playerComponent is not null, so an unowned territory cannot
         // sortie.
         playerComponent.Total_number_sorties++;
-        Soldier4.direction = direction1;
+        SoldierComponent.direction = direction1;
         if (direction1 == 1)
         {
-            Soldier4.spot = Up;
+            SoldierComponent.spot = Up;
         }
         else if (direction1 == 2)
         {
-            Soldier4.spot = down;
+            SoldierComponent.spot = down;
         }
         else if (direction1 == 4)
         {
-            Soldier4.spot = left;
+            SoldierComponent.spot = left;
         }
         else if (direction1 == 3)
         {
-            Soldier4.spot = right;
+            SoldierComponent.spot = right;
         }
         Soldier_update(Soldier);
-        Soldier4.Client(power);
+        SoldierComponent.Client(power);
         // This releases the AI lock so the next Update may consider new sorties.
         rock = false;
 
@@ -543,26 +543,26 @@ public class Territory_script : NetworkBehaviour
     /// or tex is null and Sprite.Create fails. Power 0 leaves the picture unchanged.
     /// </summary>
     [ClientRpc]
-    public void Create(byte poweraa)
+    public void Create(byte power2)
     {
         if (type == "village")
         {
-            if (poweraa == 1)
+            if (power2 == 1)
             {
                 var tex = Resources.Load("spot_town1") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 2)
+            else if (power2 == 2)
             {
                 var tex = Resources.Load("spot_town2") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 3)
+            else if (power2 == 3)
             {
                 var tex = Resources.Load("spot_town3") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 4)
+            else if (power2 == 4)
             {
                 var tex = Resources.Load("spot_town4") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
@@ -571,22 +571,22 @@ public class Territory_script : NetworkBehaviour
         }
         if (type == "Fortress")
         {
-            if (poweraa == 1)
+            if (power2 == 1)
             {
                 var tex = Resources.Load("spot_fort1") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 2)
+            else if (power2 == 2)
             {
                 var tex = Resources.Load("spot_fort2") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 3)
+            else if (power2 == 3)
             {
                 var tex = Resources.Load("spot_fort3") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 4)
+            else if (power2 == 4)
             {
                 var tex = Resources.Load("spot_fort4") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
@@ -595,22 +595,22 @@ public class Territory_script : NetworkBehaviour
         }
         if (type == "Horse")
         {
-            if (poweraa == 1)
+            if (power2 == 1)
             {
                 var tex = Resources.Load("Horse1") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 2)
+            else if (power2 == 2)
             {
                 var tex = Resources.Load("Horse2") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 3)
+            else if (power2 == 3)
             {
                 var tex = Resources.Load("Horse3") as Texture2D;
                 myself.GetComponent<Image>().sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             }
-            else if (poweraa == 4)
+            else if (power2 == 4)
             {
                 // Owner 4's horse picture is loaded as "Horse" without a suffix.
                 var tex = Resources.Load("Horse") as Texture2D;

@@ -340,7 +340,7 @@ public class map_server : NetworkBehaviour
     public void Early_territory(GameObject choice, sbyte Power_ID)
     {
         player player;
-        Territory_script function = choice.GetComponent<Territory_script>();
+        Territory_script Territory_script = choice.GetComponent<Territory_script>();
 
         // Defaults to player1 so an unknown Power_ID still assigns the territory to faction 1, but
         // without moving a flag.
@@ -379,11 +379,11 @@ public class map_server : NetworkBehaviour
             Debug.Log("領地を渡すことに成功しました");
 
             //領地のカラーを決める
-            function.power = (byte)Power_soldier;
+            Territory_script.power = (byte)Power_soldier;
             //画像を生成
-            function.Create((byte)Power_ID);
+            Territory_script.Create((byte)Power_ID);
 
-            function.playerComponent = player;
+            Territory_script.playerComponent = player;
 
             //人数を変更
             Power_soldier = Power_soldier - 1;
@@ -398,7 +398,7 @@ public class map_server : NetworkBehaviour
             Debug.Log("領地設定しました");
 
             //国旗の位置を変更
-            function.Flag_movement();
+            Territory_script.Flag_movement();
         }
        
     }
